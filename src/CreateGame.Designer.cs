@@ -159,6 +159,7 @@ namespace garviRen
 			this.AFC_radio.TabIndex = 16;
 			this.AFC_radio.Text = "AFC";
 			this.AFC_radio.UseVisualStyleBackColor = true;
+			this.AFC_radio.CheckedChanged += new System.EventHandler(this.division_combo_SelectedIndexChanged);
 			// 
 			// OKbutton
 			// 

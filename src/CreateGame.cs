@@ -155,8 +155,8 @@ namespace garviRen
         }
 
 		/// <summary>
-		/// Rebuilds the team choices whenever the division changes; the old selection is dropped by
-		/// Clear.
+		/// Rebuilds the team choices whenever the division or the conference changes; the old
+		/// selection is dropped by Clear.
 		/// </summary>
 		void division_combo_SelectedIndexChanged(object sender, System.EventArgs e)
 		{

@@ -109,8 +109,8 @@ namespace garviRen
             int indexOne = 0;
             int indexTwo = 0;
             // Indexes 0 to 15 are the AFC and 16 to 31 the NFC, four divisions of four each. The
-            // name strings have to match exactly, including the "Houstan Texas" spelling, or the
-            // index falls back to 0.
+            // name strings have to match the dialog's team names exactly, or the index falls back
+            // to 0.
             switch (teamNameTeamOne)
             {
                     //North
@@ -127,7 +127,7 @@ namespace garviRen
                     indexOne = 3;
                     break;
                     //South
-                case "Houstan Texas":
+                case "Houston Texans":
                     indexOne = 4;
                     break;
                 case "Indianapolis Colts":
@@ -240,7 +240,7 @@ namespace garviRen
                         indexTwo = 3;
                         break;
                     //South
-                    case "Houstan Texas":
+                    case "Houston Texans":
                         indexTwo = 4;
                         break;
                     case "Indianapolis Colts":

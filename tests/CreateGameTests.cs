@@ -40,6 +40,13 @@ namespace garviRen.Tests
 			Assert.Equal(new[] { "Dallas Cowboys", "New York Giants", "Philadelphia Eagles", "Washington Redskins" }, TeamChoices());
 		}
 
+		[Fact]
+		public void ChangingTheConferenceRefillsTheTeamList()
+		{
+			Ui.ChooseDivision(dialog, "NFC", "North");
+			Ui.Find<RadioButton>(dialog, "AFC_radio").PerformClick();
+			Assert.Equal(new[] { "Baltimore Ravens", "Cincinnati Bengals", "Cleveland Browns", "Pittsburgh Steelers" }, TeamChoices());
+		}
 
 		[Fact]
 		public void InsertTeamAddsARowWithTheScoreAsTyped()
@@ -86,6 +93,18 @@ namespace garviRen.Tests
 
 			Ui.Insert(dialog, "NFC", "North", "Green Bay Packers", "3");
 			Assert.Equal(new[] { "Detroit Lions NFC North 17", "Green Bay Packers NFC North 3" }, Rows());
+		}
+
+		[Fact]
+		public void GetGamesWritesTeamIndexesAndScores()
+		{
+			games game = new games { teamNameTeamOne = "Chicago Bears", scoreTeamOne = 24, teamNameTeamTwo = "Detroit Lions", scoreTeamTwo = 17 };
+			Assert.Equal("16 24 17 17", game.getGames());
+
+			Ui.ChooseDivision(dialog, "AFC", "South");
+			string texans = TeamChoices()[0];
+			game = new games { teamNameTeamOne = texans, scoreTeamOne = 20, teamNameTeamTwo = texans, scoreTeamTwo = 10 };
+			Assert.Equal("4 20 4 10", game.getGames());
 		}
 	}
 }
