@@ -26,9 +26,7 @@ namespace garviRen.Tests
 
 		string[] Rows()
 		{
-			return dialog.teamList.Items.Cast<ListViewItem>()
-				.Select(row => string.Join(" ", row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)))
-				.ToArray();
+			return Ui.Rows(dialog.teamList);
 		}
 
 		[Fact]

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,9 +20,7 @@ namespace garviRen.Tests
 
 		static string[] Standings(Form form)
 		{
-			return Ui.Find<ListView>(form, "standings").Items.Cast<ListViewItem>()
-				.Select(row => string.Join(" ", row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)))
-				.ToArray();
+			return Ui.Rows(Ui.Find<ListView>(form, "standings"));
 		}
 
 		string Week()

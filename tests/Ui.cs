@@ -18,6 +18,16 @@ namespace garviRen.Tests
 			return (T)form.Controls[name];
 		}
 
+		/// <summary>
+		/// Each row of a list as the user reads it: its texts joined by single spaces.
+		/// </summary>
+		public static string[] Rows(ListView list)
+		{
+			return list.Items.Cast<ListViewItem>()
+				.Select(row => string.Join(" ", row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)))
+				.ToArray();
+		}
+
 		public static void Click(Form form, string button)
 		{
 			((IButtonControl)form.Controls[button]).PerformClick();
