@@ -69,6 +69,9 @@ namespace garviRen
 			if (teamList.SelectedItems.Count > 0)
 			{
 				teamList.Items.Remove(teamList.SelectedItems[0]);
+				// the rows below the removed one move up, and their slots with them
+				for (int i=0;i<teamList.Items.Count;i++)
+					aTeamList[i] = teamList.Items[i];
 				// Kept in step with the list so the next insert writes to the slot after the
 				// remaining rows.
 				teamsCreated--;
@@ -149,6 +152,13 @@ namespace garviRen
             {
                 System.Windows.Forms.MessageBox.Show("Score input must be a number!", "Please Try Again",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                return false;
+            }
+            catch (OverflowException)
+            {
+                // a number too large for an int is outside 0 to 100 as well
+                System.Windows.Forms.MessageBox.Show("The score MUST be between 0 and 100 points!",
+                        "Please Try Again", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return false;
             }
 

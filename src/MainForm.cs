@@ -38,7 +38,7 @@ namespace garviRen
 		{
 			using (CreateGame dialog = new CreateGame())
 			{
-				// teamList.Items, not aTeamList, matches the rows the user sees after a delete.
+				// teamList.Items holds the rows the user sees, in their order.
 				if (dialog.ShowDialog(this) == DialogResult.OK && dialog.teamList.Items.Count == 2)
 					recordGame(dialog.teamList.Items[0], dialog.teamList.Items[1]);
 			}

@@ -57,6 +57,7 @@ namespace garviRen.Tests
 		[InlineData("seven", "Please Try Again", 0)]
 		[InlineData("-1", "Please Try Again", 0)]
 		[InlineData("101", "Please Try Again", 0)]
+		[InlineData("99999999999", "Please Try Again", 0)]
 		[InlineData("0", null, 1)]
 		[InlineData("100", null, 1)]
 		public void TheScoreMustBeANumberFrom0To100(string score, string caption, int rows)
@@ -91,6 +92,7 @@ namespace garviRen.Tests
 
 			Ui.Insert(dialog, "NFC", "North", "Green Bay Packers", "3");
 			Assert.Equal(new[] { "Detroit Lions NFC North 17", "Green Bay Packers NFC North 3" }, Rows());
+			Assert.Equal(dialog.teamList.Items.Cast<ListViewItem>(), dialog.aTeamList);
 		}
 
 		[Fact]
